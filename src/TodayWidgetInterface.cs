@@ -79,8 +79,7 @@ public class TodayWidgetInterface
     { 
 		if(Application.platform == RuntimePlatform.IPhonePlayer) 
 		{ 
-	        string ret = _GetStringForKey(key); 
-	        return ret; 
+	        return _GetStringForKey(key); 
 		}
 		// Off iPhone every read returns the literal "empty", so a stored value of "empty" cannot
 		// be told apart from running on another platform.
